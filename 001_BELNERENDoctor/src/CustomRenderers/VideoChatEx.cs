@@ -1,0 +1,13 @@
+using BELNEREN.Doctor.Application.Elements.ChatVideo;
+using Xamarin.Forms;
+
+namespace BELNEREN.Doctor.CustomRenderers
+{
+   public class VideoChatEx : View
+    {
+
+        public VideoChatEx()
+        {
+        }
+    }
+}

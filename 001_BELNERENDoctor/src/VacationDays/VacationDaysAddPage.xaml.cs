@@ -1,0 +1,13 @@
+using Xamarin.Forms.Xaml;
+namespace BELNEREN.Doctor.VacationDays
+{
+    [XamlFilePath("Views/VacationDays/VacationDaysAddPage.xaml")]
+    public partial class VacationDaysAddPage
+    {
+        public VacationDaysAddPage()
+        {
+            // Loads the XAML markup; named elements such as ListView are null until this runs.
+            InitializeComponent();
+        }
+    }
+}
