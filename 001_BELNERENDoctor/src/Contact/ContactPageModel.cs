@@ -12,11 +12,12 @@ using BELNEREN.Doctor.Models.API;
 using BELNEREN.Doctor.Services.Abstract;
 using BELNEREN.Doctor.ViewModels;
 using BELNEREN.Doctor.Services;
-using Resources = ZalriBex.Resources;
 
 // ReSharper disable once CheckNamespace
 namespace BELNEREN.Doctor.Contact
 {
+    using Resources = ZalriBex.Resources;
+
     public class ContactPageModel : BaseDashboardPageModel
     {
         readonly IBranchService branchService;

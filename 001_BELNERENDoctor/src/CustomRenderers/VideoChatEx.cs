@@ -1,4 +1,3 @@
-using BELNEREN.Doctor.Application.Elements.ChatVideo;
 using Xamarin.Forms;
 
 namespace BELNEREN.Doctor.CustomRenderers

@@ -1,6 +1,4 @@
-using BELNEREN.Doctor.Message;
 using BELNEREN.Doctor.Views;
-using BELNEREN.Frameworks.FreshPageModel;
 using BELNEREN.Doctor.Services;
 using BELNEREN.Doctor.Helpers;
 using BELNEREN.Doctor.ViewModels;

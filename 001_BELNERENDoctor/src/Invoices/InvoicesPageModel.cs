@@ -7,7 +7,6 @@ using BELNEREN.Doctor.Models.API;
 using BELNEREN.Doctor.Repositories.Abstract;
 using BELNEREN.Doctor.Repositories.Concrete;
 using BELNEREN.Doctor.Services.Abstract;
-using BELNEREN.Doctor.SideMenu;
 using BELNEREN.Doctor.ViewModels;
 using ZalriBex.Resources;
 using Rg.Plugins.Popup.Services;

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BELNEREN.Doctor.Login
 {
-	[XamlFilePath("Views/Login/LoginPage.xaml")]
 	public partial class LoginPage : Views.BasePage
 	{
 

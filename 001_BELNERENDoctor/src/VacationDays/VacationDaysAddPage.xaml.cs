@@ -1,7 +1,6 @@
 using Xamarin.Forms.Xaml;
 namespace BELNEREN.Doctor.VacationDays
 {
-    [XamlFilePath("Views/VacationDays/VacationDaysAddPage.xaml")]
     public partial class VacationDaysAddPage
     {
         public VacationDaysAddPage()

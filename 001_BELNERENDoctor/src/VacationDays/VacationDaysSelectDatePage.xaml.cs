@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using BELNEREN.Doctor.Controls.Date;
-using BELNEREN.Doctor.Request;
 using BELNEREN.Doctor.ViewModels;
 using BELNEREN.Doctor.Views;
 using Newtonsoft.Json;

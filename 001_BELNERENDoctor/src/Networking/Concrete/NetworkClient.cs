@@ -5,7 +5,6 @@ using System.Text;
 using System.Threading.Tasks;
 using BELNEREN.Doctor.Models;
 using BELNEREN.Doctor.Networking.Abstract;
-using BELNEREN.Doctor.Networking.Helpers;
 using ZalriBex.Resources;
 using BELNEREN.Doctor.Services.Abstract;
 using ModernHttpClient;

@@ -17,7 +17,7 @@ namespace BELNEREN.Doctor.Repositories.Abstract
             this.networkClient = networkClient;
         }
 
-        public string BaseUrl => "https://doctors-portal.example:8183";
+        public string BaseUrl => System.Environment.GetEnvironmentVariable("BELNEREN_API_URL") ?? "https://doctors-portal.example:8183";
 
         protected string MobileEndpoint => "api/mobile";
 
