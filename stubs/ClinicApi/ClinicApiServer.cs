@@ -92,7 +92,11 @@ namespace ClinicApi
             {
                 lock (d.Gate)
                 {
-                    return d.CheckProfile(r, pesel, out Account a) ?? Results.Ok(d.UserOf(a));
+                    // A refused sign-in says why, in the text the app shows.
+                    IResult fail = d.CheckProfile(r, pesel, out Account a);
+                    return fail is Microsoft.AspNetCore.Http.HttpResults.UnauthorizedHttpResult
+                        ? Results.Text("Nieprawidłowy PESEL lub hasło.", statusCode: StatusCodes.Status401Unauthorized)
+                        : fail ?? Results.Ok(d.UserOf(a));
                 }
             });
 
