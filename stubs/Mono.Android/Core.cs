@@ -38,6 +38,15 @@ namespace Android.Views
 {
     public partial class View : Java.Lang.Object
     {
+        public View()
+        {
+        }
+
+        // Wraps a Java view (a view the video SDK makes).
+        protected View(global::System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
     }
 }
 

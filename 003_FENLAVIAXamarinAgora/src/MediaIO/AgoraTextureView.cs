@@ -593,13 +593,13 @@ namespace FENLAVIA.Xamarin.Agora.MediaIO {
 			global::FENLAVIA.Xamarin.Agora.MediaIO.AgoraTextureView __this = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.AgoraTextureView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java enum constant is wrapped as a managed BufferType peer with no ownership
 			// transfer. A null constant from Java reaches SetBufferType as null.
-			global::FENLAVIA.Xamarin.Agora.MediaIO.BufferType bufferType = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.BufferType> (native_bufferType, JniHandleOwnership.DoNotTransfer);
+			global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.BufferType bufferType = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.BufferType> (native_bufferType, JniHandleOwnership.DoNotTransfer);
 			__this.SetBufferType (bufferType);
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("setBufferType", "(Lio/agora/rtc/mediaio/MediaIO$BufferType;)V", "GetSetBufferType_Lio_agora_rtc_mediaio_MediaIO_BufferType_Handler")]
-		public virtual unsafe void SetBufferType (global::FENLAVIA.Xamarin.Agora.MediaIO.BufferType bufferType)
+		public virtual unsafe void SetBufferType (global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.BufferType bufferType)
 		{
 			const string __id = "setBufferType.(Lio/agora/rtc/mediaio/MediaIO$BufferType;)V";
 
@@ -651,13 +651,13 @@ namespace FENLAVIA.Xamarin.Agora.MediaIO {
 			global::FENLAVIA.Xamarin.Agora.MediaIO.AgoraTextureView __this = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.AgoraTextureView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The pixel format arrives as a wrapped Java enum constant, handled the same way as
 			// the buffer type above.
-			global::FENLAVIA.Xamarin.Agora.MediaIO.PixelFormat pixelFormat = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.PixelFormat> (native_pixelFormat, JniHandleOwnership.DoNotTransfer);
+			global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.PixelFormat pixelFormat = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.PixelFormat> (native_pixelFormat, JniHandleOwnership.DoNotTransfer);
 			__this.SetPixelFormat (pixelFormat);
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("setPixelFormat", "(Lio/agora/rtc/mediaio/MediaIO$PixelFormat;)V", "GetSetPixelFormat_Lio_agora_rtc_mediaio_MediaIO_PixelFormat_Handler")]
-		public virtual unsafe void SetPixelFormat (global::FENLAVIA.Xamarin.Agora.MediaIO.PixelFormat pixelFormat)
+		public virtual unsafe void SetPixelFormat (global::FENLAVIA.Xamarin.Agora.MediaIO.MediaIO.PixelFormat pixelFormat)
 		{
 			const string __id = "setPixelFormat.(Lio/agora/rtc/mediaio/MediaIO$PixelFormat;)V";
 

@@ -9,7 +9,6 @@ namespace ZalriBex.Droid {
     /// 
     ///  Do not change which namespace this class is in as it will break the mapping
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
     public partial class Resource {
         
         public partial class Dimension {

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BELNEREN.Doctor.Controls.ButtonEx), typeof(BELNEREN.Doctor.Droid.CustomRenderers.ButtonExRenderer))]
+
 namespace BELNEREN.Doctor.Droid.CustomRenderers
 {
     using BELNEREN.Doctor.Controls;

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BELNEREN.Doctor.Controls.GradientLayout), typeof(BELNEREN.Doctor.Droid.CustomRenderers.GradientLayoutRenderer))]
+
 namespace BELNEREN.Doctor.Droid.CustomRenderers
 {
     using System;
@@ -34,36 +36,36 @@ namespace BELNEREN.Doctor.Droid.CustomRenderers
             LinearGradient gradient;
 
             // Each mode gives the first color's point (x0,y0) and the last color's point (x1,y1).
-            // For example, Left runs from (Width,0) to (0,0), so the first color sits at the right
+            // For example, ToLeft runs from (Width,0) to (0,0), so the first color sits at the right
             // edge.
             switch (Mode)
             {
-                case GradientColorGridMode.Left:
+                case GradientColorGridMode.ToLeft:
                     // Null positions spread the colors evenly. Three colors land at 0, 0.5 and 1.
                     gradient = new LinearGradient(Width, 0, 0, 0, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.Up:
+                case GradientColorGridMode.ToTop:
                     gradient = new LinearGradient(0, Height, 0, 0, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.Rigth:
+                case GradientColorGridMode.ToRight:
                     gradient = new LinearGradient(0, 0, Width, 0, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.Down:
+                case GradientColorGridMode.ToBottom:
                     gradient = new LinearGradient(0, 0, 0, Height, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.LeftUp:
+                case GradientColorGridMode.ToTopLeft:
                     gradient = new LinearGradient(Width, Height, 0, 0, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.RightUp:
+                case GradientColorGridMode.ToTopRight:
                     gradient = new LinearGradient(0, Height, Width, 0, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.RightDown:
+                case GradientColorGridMode.ToBottomRight:
                     gradient = new LinearGradient(0, 0, Width, Height, mColors, null, Shader.TileMode.Mirror);
                     break;
-                case GradientColorGridMode.LeftDown:
+                case GradientColorGridMode.ToBottomLeft:
                     gradient = new LinearGradient(Width, 0, 0, Height, mColors, null, Shader.TileMode.Mirror);
                     break;
-                // Any other mode draws left to right, the same as Rigth.
+                // Any other mode draws left to right, the same as ToRight.
                 default:
                     gradient = new LinearGradient(0, 0, Width, 0, mColors, null, Shader.TileMode.Mirror);
                     break;

@@ -3,6 +3,8 @@ using BELNEREN.Doctor.Droid.CustomRenderers;
 using BELNEREN.Doctor.Helpers;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(BELNEREN.Doctor.Droid.Helpers.LaunchVideoChatActivity))]
+
 namespace BELNEREN.Doctor.Droid.Helpers
 {
     public class LaunchVideoChatActivity : ILaunchVideoChatActivity

@@ -3,6 +3,8 @@ using System.Globalization;
 using BELNEREN.Doctor.Services.Abstract;
 using Java.Util;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BELNEREN.Doctor.Droid.Services.LocalizeService))]
+
 namespace BELNEREN.Doctor.Droid.Services
 {
 	public class LocalizeService : ILocalizeService
