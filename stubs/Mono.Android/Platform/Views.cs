@@ -12,6 +12,17 @@ namespace Android.Views
 
         public int Height => bottom - top;
 
+        public event System.EventHandler Click;
+
+        public ViewStates Visibility { get; set; }
+
+        /// <summary>A tap: raises Click; true when a listener took it.</summary>
+        public bool PerformClick()
+        {
+            Click?.Invoke(this, System.EventArgs.Empty);
+            return Click != null;
+        }
+
         /// <summary>Gives the view its place and size, in pixels, in its parent.</summary>
         public void Layout(int l, int t, int r, int b)
         {
@@ -51,6 +62,13 @@ namespace Android.Views
 
         /// <summary>Draws the view group once on the canvas.</summary>
         public void Draw(Android.Graphics.Canvas canvas) => DispatchDraw(canvas);
+    }
+
+    public enum ViewStates
+    {
+        Visible = 0,
+        Invisible = 4,
+        Gone = 8
     }
 
     public enum TextAlignment

@@ -1,0 +1,121 @@
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Graphics;
+using Android.Widget;
+using BELNEREN.Doctor.Controls;
+using BELNEREN.Doctor.Droid.CustomRenderers;
+using BELNEREN.Doctor.Droid.Services;
+using BELNEREN.Doctor.Helpers;
+using BELNEREN.Doctor.Repositories.Concrete;
+using BELNEREN.Doctor.Schedule;
+using FreshMvvm;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using Resource = ZalriBex.Droid.Resource;
+
+namespace BELNEREN.Doctor.Tests
+{
+    /// <summary>
+    /// The Android side: the device culture, the custom renderers as the platform draws a shown
+    /// page, and the video visit.
+    /// </summary>
+    [Collection("app")]
+    public class AndroidTests
+    {
+        [Theory]
+        [InlineData("pl-PL", "pl-PL")]
+        [InlineData("en-GB", "en-GB")]
+        [InlineData("sr-Latn-RS", "pl-PL")]
+        public void TheDeviceLocaleBecomesTheCulture(string device, string expected)
+        {
+            var before = CultureInfo.CurrentUICulture;
+            CultureInfo.CurrentUICulture = new CultureInfo(device);
+            try
+            {
+                Assert.Equal(expected, new LocalizeService().GetCurrentCultureInfo().Name);
+            }
+            finally
+            {
+                CultureInfo.CurrentUICulture = before;
+            }
+        }
+
+        [Fact]
+        public async Task TheLoginPageGradientIsDrawnCornerToCorner()
+        {
+            await using var app = await AppSession.StartAsync();
+            var gradient = await app.Ui(() => Views.All<GradientLayout>(app.Shown).Single());
+
+            var paint = Assert.IsType<LinearGradient>(AndroidApp.GetCanvas(gradient).DrawnPaints.Single().Shader);
+            var view = AndroidApp.GetRenderer(gradient).View;
+            Assert.Equal((0f, 0f, (float)view.Width, (float)view.Height), (paint.X0, paint.Y0, paint.X1, paint.Y1));
+            Assert.Equal(new[] { Color.FromHex("#f8f8f8"), Color.FromHex("#dcdcdc"), Color.FromHex("#f8f8f8") }.Select(c => c.ToAndroid().ToArgb()), paint.Colors);
+        }
+
+        [Fact]
+        public async Task RenderersFollowTheElementsSettings()
+        {
+            await using var app = await AppSession.StartAsync();
+            var page = new ContentPage
+            {
+                Content = new StackLayout
+                {
+                    Children =
+                    {
+                        new ButtonEx { IsTextCap = false, TextAlignment = TextAlignment.End },
+                        new GradientLayout { ColorsList = "#000000,#ffffff", Mode = GradientColorGridMode.ToLeft }
+                    }
+                }
+            };
+            await app.Ui(() => app.App.MainPage.Navigation.PushAsync(page));
+            await app.Until(() => app.Shown == page, "the pushed page");
+
+            var (button, gradient) = await app.Ui(() => (Views.All<ButtonEx>(page).Single(), Views.All<GradientLayout>(page).Single()));
+            var control = (Android.Widget.Button)((ButtonExRenderer)AndroidApp.GetRenderer(button)).Control;
+            Assert.False(control.IsAllCaps);
+            Assert.Equal(Android.Views.TextAlignment.TextEnd, control.TextAlignment);
+            var paint = (LinearGradient)AndroidApp.GetCanvas(gradient).DrawnPaints.Single().Shader;
+            var view = AndroidApp.GetRenderer(gradient).View;
+            Assert.Equal(((float)view.Width, 0f, 0f, 0f), (paint.X0, paint.Y0, paint.X1, paint.Y1));
+        }
+
+        [Fact]
+        public async Task AVideoVisitJoinsShowsTheRoomAndLeavesOnEndCall()
+        {
+            await using var app = await AppSession.StartAsync();
+            await app.SignInAsync();
+            await app.UntilShown<SchedulePageModel>();
+            var schedule = app.Model<SchedulePageModel>();
+            await app.Until(() => schedule.Schedules?.Any(x => x.icVisitId != null) == true, "the visits");
+            var visit = schedule.Schedules.First(x => x.icVisitId != null);
+
+            // What SchedulePageModel does for a telemedicine visit.
+            await app.Ui(() =>
+            {
+                VideoRoomGenerator.RoomNumber = "V" + visit.icVisitId + "U" + visit.patientPesel;
+                VideoRoomGenerator.IcVisitId = visit.icVisitId.Value;
+                VideoRoomGenerator.JoinVideoChatRepository = schedule.JoinVideoChatRepository;
+                VideoRoomGenerator.Pesel = AppSession.Pesel;
+                schedule.JoinVideoChatRepository.joinChannelAsync(AppSession.Pesel, VideoRoomGenerator.IcVisitId);
+                DependencyService.Register<ILaunchVideoChatActivity>();
+                DependencyService.Get<ILaunchVideoChatActivity>().launchActivityAsync();
+            });
+            await app.Until(() => AndroidApp.CurrentActivity is VideoChatActivity, "the video visit");
+
+            var activity = (VideoChatActivity)AndroidApp.CurrentActivity;
+            Assert.Equal(VideoRoomGenerator.RoomNumber, await app.Ui(() => activity.FindViewById<TextView>(Resource.Id.room_name).Text));
+            await app.Ui(() => activity.FindViewById(Resource.Id.end_call_button).PerformClick());
+
+            await app.Until(() => Calls(app).Contains(("leave", visit.icVisitId.Value)), "the leave");
+            Assert.Contains(("join", visit.icVisitId.Value), Calls(app));
+        }
+
+        private static (string, int)[] Calls(AppSession app)
+        {
+            lock (app.Data.Gate)
+                return app.Data.VideoRoomCalls.Where(c => c.Pesel == AppSession.Pesel).Select(c => (c.Action, c.AppointmentId)).ToArray();
+        }
+    }
+}
