@@ -100,6 +100,20 @@ namespace BELNEREN.Doctor.Tests
             });
         }
 
+        /// <summary>Signs in, then picks the menu entry with that title.</summary>
+        public async Task OpenMenuAsync<TPageModel>(string title)
+        {
+            await SignInAsync();
+            await UntilShown<Schedule.SchedulePageModel>();
+            var menu = (Containers.ThemedMasterDetailNavigationContainer)App.MainPage;
+            await Ui(() =>
+            {
+                var list = Views.All<ListView>(menu.Master).Single();
+                list.SelectedItem = list.ItemsSource.Cast<Models.MenuItem>().Single(x => x.Title == title);
+            });
+            await UntilShown<TPageModel>();
+        }
+
         public async ValueTask DisposeAsync()
         {
             AndroidApp.Stop();

@@ -173,6 +173,7 @@ namespace BELNEREN.Doctor.Tests
             var list = await app.Ui(() => Views.All<ListView>(menu.Master).Single());
             await app.Ui(() => list.SelectedItem = list.ItemsSource.Cast<Models.MenuItem>().Single(x => x.Title == "Faktury"));
             await app.UntilShown<Invoices.InvoicesPageModel>();
+            Assert.Same(menu.Pages["Faktury"], menu.Detail);
             Assert.False(menu.IsPresented);
 
             var logout = await app.Ui(() => Views.All<Controls.ButtonEx>(menu.Master).Single());
