@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Threading.Tasks;
 using BELNEREN.Doctor.Droid;
 using Xamarin.Forms.Platform.Android;
@@ -7,13 +8,30 @@ namespace BELNEREN.Doctor.Host
 {
     /// <summary>
     /// Does what Android does for the app: starts the UI thread and the activity marked MainLauncher
-    /// (SplashScreenActivity, which starts MainActivity, which loads the Forms App), then keeps the
-    /// loop running until Ctrl+C or the end of standard input's use.
+    /// (SplashScreenActivity, which starts MainActivity, which loads the Forms App), and plays the
+    /// phone's screen on the console (Screen), until Ctrl+C.
     /// </summary>
     public static class Program
     {
         /// <summary>The app's start, as the host and the tests do it: returns once the app shows its first page.</summary>
         public static Task StartAsync() => AndroidApp.StartAsync(typeof(MainActivity).Assembly);
+
+        /// <summary>Starts the app, then takes each line of the input as a touch or a dialog's answer.</summary>
+        public static async Task RunAsync(TextReader input)
+        {
+            var screen = new Screen();
+            Console.SetIn(screen);
+            await StartAsync();
+            string line;
+            while (AndroidApp.IsRunning && (line = input.ReadLine()) != null)
+            {
+                if (screen.IsWaiting)
+                    screen.Answer(line);
+                else
+                    await screen.TouchAsync(line);
+            }
+            screen.Close();
+        }
 
         public static void Main()
         {
@@ -22,7 +40,7 @@ namespace BELNEREN.Doctor.Host
                 e.Cancel = true;
                 AndroidApp.Stop();
             };
-            StartAsync().GetAwaiter().GetResult();
+            RunAsync(Console.In).GetAwaiter().GetResult();
             AndroidApp.Run();
         }
     }

@@ -44,6 +44,21 @@ namespace BELNEREN.Doctor.Tests
         /// <summary>Starts the app; the answers are read by the dialogs shown while it starts.</summary>
         public static async Task<AppSession> StartAsync(bool keepSettings = false, params string[] answers)
         {
+            var session = Prepare(keepSettings, answers);
+            await Host.Program.StartAsync();
+            return session;
+        }
+
+        /// <summary>Starts the app as the host does, with its screen reading the lines given.</summary>
+        public static async Task<AppSession> RunHostAsync(params string[] lines)
+        {
+            var session = Prepare(false);
+            await Host.Program.RunAsync(new StringReader(string.Join("\n", lines)));
+            return session;
+        }
+
+        private static AppSession Prepare(bool keepSettings, params string[] answers)
+        {
             var api = ClinicApiServer.Start("http://127.0.0.1:0");
             Environment.SetEnvironmentVariable("BELNEREN_API_URL", api.Urls.First());
             var session = new AppSession(api);
@@ -52,7 +67,6 @@ namespace BELNEREN.Doctor.Tests
             Console.SetOut(session.output);
             if (!keepSettings && Directory.Exists(AndroidApp.FilesDir))
                 Directory.Delete(AndroidApp.FilesDir, true);
-            await Host.Program.StartAsync();
             return session;
         }
 
