@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Threading.Tasks;
 using BELNEREN.Doctor.Models;
 using BELNEREN.Doctor.Models.API;
