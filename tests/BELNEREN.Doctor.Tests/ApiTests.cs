@@ -45,6 +45,18 @@ namespace BELNEREN.Doctor.Tests
         }
 
         [Fact]
+        public async Task AServerThatCantBeReachedGivesTheConnectionError()
+        {
+            await using var app = await AppSession.StartAsync();
+            await app.Api.StopAsync();
+
+            var response = await FreshIOC.Container.Resolve<ILoginService>().Login(AppSession.Pesel, "token");
+
+            Assert.False(response.IsCorrect);
+            Assert.Equal("Błąd przy połączeniu z serwerem", response.Message);
+        }
+
+        [Fact]
         public async Task DoctorSearchPagesTheMatchesAndCountsThemAll()
         {
             await using var app = await AppSession.StartAsync();
