@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using BELNEREN.Doctor.Contact;
 using BELNEREN.Doctor.Invoices;
-using BELNEREN.Doctor.Models.API;
 using BELNEREN.Doctor.Payments;
 using Xunit;
 
