@@ -10,6 +10,7 @@ using System.Windows.Input;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using Resource = ZalriBex.Droid.Resource;
 
 namespace BELNEREN.Doctor.Host
 {
@@ -19,7 +20,8 @@ namespace BELNEREN.Doctor.Host
     ///   Path=value   types a value into a bound property (Path=#n picks item n of the page's list)
     ///   Path [arg]   taps a bound command (or calls a method such as Items.LoadMoreAsync)
     ///   ?Path        prints a bound value
-    ///   tap Text     taps the button or list entry with that text (the menu, the logout button)
+    ///   tap Text     taps the button or list entry with that text (the menu, the logout button);
+    ///                over an Android activity (the video call), the view with that id
     /// </summary>
     internal sealed class Screen : System.IO.TextReader
     {
@@ -160,6 +162,14 @@ namespace BELNEREN.Doctor.Host
 
         private static void Tap(string text)
         {
+            // An Android activity on top (the video call): its view with that id, as Resource.Id names it.
+            if (!(AndroidApp.CurrentActivity is FormsAppCompatActivity))
+            {
+                var id = typeof(Resource.Id).GetField(text)?.GetValue(null) as int?;
+                var view = id == null ? null : AndroidApp.CurrentActivity.FindViewById(id.Value);
+                (view ?? throw new ArgumentException($"nothing to tap has the id \"{text}\"")).PerformClick();
+                return;
+            }
             var elements = All(Xamarin.Forms.Application.Current.MainPage).ToList();
             var button = elements.OfType<Button>().FirstOrDefault(b => b.Text == text);
             if (button != null)

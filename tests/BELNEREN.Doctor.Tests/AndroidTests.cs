@@ -4,9 +4,9 @@ using System.Threading.Tasks;
 using Android.Graphics;
 using Android.Widget;
 using BELNEREN.Doctor.Controls;
+using BELNEREN.Doctor.Droid;
 using BELNEREN.Doctor.Droid.CustomRenderers;
 using BELNEREN.Doctor.Droid.Services;
-using BELNEREN.Doctor.Helpers;
 using BELNEREN.Doctor.Schedule;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -80,34 +80,32 @@ namespace BELNEREN.Doctor.Tests
         }
 
         [Fact]
-        public async Task AVideoVisitJoinsShowsTheRoomAndLeavesOnEndCall()
+        public async Task SelectingATeleVisitStartsTheCallAndEndingItReturnsToTheSchedule()
         {
             await using var app = await AppSession.StartAsync();
             await app.SignInAsync();
             await app.UntilShown<SchedulePageModel>();
             var schedule = app.Model<SchedulePageModel>();
-            await app.Until(() => schedule.Schedules?.Any(x => x.icVisitId != null) == true, "the visits");
-            var visit = schedule.Schedules.First(x => x.icVisitId != null);
+            await app.Until(() => schedule.Schedules?.Any(x => x.teleconsultation == true) == true, "the visits");
+            var visit = schedule.Schedules.First(x => x.teleconsultation == true);
+            await app.Execute(() => schedule.DateClickedCommand, visit.startTime.Date);
+            var hours = schedule.ScheduleHours.ToList();
 
-            // What SchedulePageModel does for a telemedicine visit.
-            await app.Ui(() =>
-            {
-                VideoRoomGenerator.RoomNumber = "V" + visit.icVisitId + "U" + visit.patientPesel;
-                VideoRoomGenerator.IcVisitId = visit.icVisitId.Value;
-                VideoRoomGenerator.JoinVideoChatRepository = schedule.JoinVideoChatRepository;
-                VideoRoomGenerator.Pesel = AppSession.Pesel;
-                schedule.JoinVideoChatRepository.joinChannelAsync(AppSession.Pesel, VideoRoomGenerator.IcVisitId);
-                DependencyService.Register<ILaunchVideoChatActivity>();
-                DependencyService.Get<ILaunchVideoChatActivity>().launchActivityAsync();
-            });
+            await app.Ui(() => schedule.ScheduleHourSelected = schedule.Schedules.First(x => x.teleconsultation == false));
+            await AndroidApp.WaitIdleAsync();
+            Assert.IsType<MainActivity>(AndroidApp.CurrentActivity);
+
+            await app.Ui(() => schedule.ScheduleHourSelected = visit);
             await app.Until(() => AndroidApp.CurrentActivity is VideoChatActivity, "the video visit");
-
             var activity = (VideoChatActivity)AndroidApp.CurrentActivity;
-            Assert.Equal(VideoRoomGenerator.RoomNumber, await app.Ui(() => activity.FindViewById<TextView>(Resource.Id.room_name).Text));
-            await app.Ui(() => activity.FindViewById(Resource.Id.end_call_button).PerformClick());
+            Assert.Equal("V" + visit.icVisitId + "U" + visit.patientPesel, await app.Ui(() => activity.FindViewById<TextView>(Resource.Id.room_name).Text));
+            await app.Until(() => Calls(app).SequenceEqual(new[] { ("join", visit.icVisitId.Value) }), "the join");
 
+            await app.Ui(() => activity.FindViewById(Resource.Id.end_call_button).PerformClick());
             await app.Until(() => Calls(app).Contains(("leave", visit.icVisitId.Value)), "the leave");
-            Assert.Contains(("join", visit.icVisitId.Value), Calls(app));
+            Assert.IsType<MainActivity>(AndroidApp.CurrentActivity);
+            Assert.Same(schedule, app.Model<SchedulePageModel>());
+            Assert.Equal(hours, schedule.ScheduleHours);
         }
 
         private static (string, int)[] Calls(AppSession app)

@@ -159,13 +159,13 @@ namespace BELNEREN.Doctor.Models.API
         }
 
         /// <summary>
-        /// Always false; no setter exists.
+        /// True for a teleconsultation; no setter exists.
         /// </summary>
         public bool showTelemodules
         {
             get
             {
-                return false;
+                return teleconsultation == true;
             }
         }
 

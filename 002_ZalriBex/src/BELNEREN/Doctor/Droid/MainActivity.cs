@@ -10,10 +10,10 @@ using Rg.Plugins.Popup;
 namespace BELNEREN.Doctor.Droid
 {
     /// <summary>
-    /// NoHistory removes this activity from the back stack once it is left. ScreenSize changes are
-    /// handled here instead of recreating the activity.
+    /// Stays on the back stack under the video call. ScreenSize changes are handled here instead of
+    /// recreating the activity.
     /// </summary>
-    [Activity(NoHistory = true, Label = "Portal lekarza", Icon = "@drawable/belneren", Theme = "@style/MyTheme", ConfigurationChanges = ConfigChanges.ScreenSize, ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "Portal lekarza", Icon = "@drawable/belneren", Theme = "@style/MyTheme", ConfigurationChanges = ConfigChanges.ScreenSize, ScreenOrientation = ScreenOrientation.Portrait)]
     public class MainActivity : FormsAppCompatActivity
     {
         protected override void OnCreate(Bundle bundle)

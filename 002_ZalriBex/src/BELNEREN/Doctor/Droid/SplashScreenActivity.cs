@@ -3,7 +3,7 @@ using Android.App;
 
 namespace BELNEREN.Doctor.Droid
 {
-    [Activity(Theme = "@style/MyTheme.Splash", MainLauncher = true)]
+    [Activity(Theme = "@style/MyTheme.Splash", MainLauncher = true, NoHistory = true)]
     public class SplashScreenActivity : Activity
     {
         protected override void OnCreate(Android.OS.Bundle savedInstanceState)
