@@ -100,9 +100,7 @@ namespace BELNEREN.Doctor.Tests
             await using var app = await AppSession.StartAsync();
             var today = DateTime.Today;
             var other = new HolidayDate { dateFrom = today.AddDays(10), dateTo = today.AddDays(14).AddHours(23).AddMinutes(59) };
-            var (page, range) = await app.Ui(() => FreshIOC.Container.Resolve<Services.Abstract.IPageResolver>()
-                .ResolvePageWithPageModel<VacationDaysChooseDatePageModel>(new HolidayAddModel { AllDates = new[] { other }.ToList() }));
-            await app.Ui(() => app.App.MainPage.Navigation.PushAsync(page));
+            var (page, range) = await OpenRangeAsync(app, new HolidayAddModel { AllDates = new[] { other }.ToList() });
 
             app.Answer(Day(today.AddDays(from)), Day(today.AddDays(to)));
             await app.Execute(() => range.DateFromDateCommand);
@@ -111,6 +109,33 @@ namespace BELNEREN.Doctor.Tests
 
             await app.UntilPrinted($"[alert] : {error}");
             Assert.Same(page, app.Shown);
+        }
+
+        [Fact]
+        public async Task DatePickersKeepTheRangesTimeAndARangeOpensWithItsOwnAllDaySetting()
+        {
+            await using var app = await AppSession.StartAsync();
+            var today = DateTime.Today;
+            var (_, range) = await OpenRangeAsync(app, new HolidayAddModel { AllDates = new HolidayDate[0] });
+            app.Answer(Day(today.AddDays(3)), Day(today.AddDays(5)));
+            await app.Execute(() => range.DateFromDateCommand);
+            await app.Execute(() => range.DateToDateCommand);
+            Assert.Equal((today.AddDays(3), today.AddDays(5).AddHours(23).AddMinutes(59), true), (range.HolidayDate.dateFrom, range.HolidayDate.dateTo, range.HolidayDate.allDay));
+
+            var timed = new HolidayDate { dateFrom = today.AddDays(42).AddHours(8), dateTo = today.AddDays(42).AddHours(12) };
+            var (_, edited) = await OpenRangeAsync(app, new HolidayAddModel { AllDates = new HolidayDate[0], CurrentDate = timed });
+            Assert.Equal((false, today.AddDays(42).AddHours(12)), (edited.AllDayToogled, timed.dateTo));
+            app.Answer(Day(today.AddDays(43)));
+            await app.Execute(() => edited.DateFromDateCommand);
+            Assert.Equal(today.AddDays(43).AddHours(8), timed.dateFrom);
+        }
+
+        private static async Task<(Xamarin.Forms.Page, VacationDaysChooseDatePageModel)> OpenRangeAsync(AppSession app, HolidayAddModel data)
+        {
+            var (page, range) = await app.Ui(() => FreshIOC.Container.Resolve<Services.Abstract.IPageResolver>()
+                .ResolvePageWithPageModel<VacationDaysChooseDatePageModel>(data));
+            await app.Ui(() => app.App.MainPage.Navigation.PushAsync(page));
+            return (page, range);
         }
 
         [Fact]

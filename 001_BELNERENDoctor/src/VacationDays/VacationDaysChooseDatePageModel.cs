@@ -59,8 +59,8 @@ namespace BELNEREN.Doctor.VacationDays
                 // today the 10th gives the 11th 00:00 to the 12th 23:59.
                 HolidayDate = new HolidayDate {allDay = true, dateFrom = SystemTime.Today.AddDays(1), dateTo = SystemTime.Today.AddHours(23).AddMinutes(59).AddDays(2)};
             }
-            // Setting this snaps the range to whole days even when an existing range is edited.
-            AllDayToogled = true;
+            // An existing range keeps its own setting; a new range is all day.
+            AllDayToogled = HolidayDate.allDay;
         }
 
         #endregion
@@ -161,9 +161,8 @@ namespace BELNEREN.Doctor.VacationDays
                 return;
             if (datePickerResult.Ok)
             {
-                // The picker returns a date at midnight, so any chosen hour is dropped until the
-                // hour is set again.
-                HolidayDate.dateFrom = datePickerResult.SelectedDate;
+                // Replaces only the day and keeps the chosen time.
+                HolidayDate.dateFrom = datePickerResult.SelectedDate.Date.Add(HolidayDate.dateFrom.TimeOfDay);
             }
         }
 
@@ -187,9 +186,8 @@ namespace BELNEREN.Doctor.VacationDays
                 return;
             if (datePickerResult.Ok)
             {
-                // This sets midnight, so an all-day end of 23:59 turns into 00:00 of the chosen
-                // day.
-                HolidayDate.dateTo = datePickerResult.SelectedDate;
+                // Replaces only the day, so an all-day end stays at 23:59.
+                HolidayDate.dateTo = datePickerResult.SelectedDate.Date.Add(HolidayDate.dateTo.TimeOfDay);
             }
 
         }
