@@ -16,12 +16,16 @@ namespace BELNEREN.Doctor.Host
         /// <summary>The app's start, as the host and the tests do it: returns once the app shows its first page.</summary>
         public static Task StartAsync() => AndroidApp.StartAsync(typeof(MainActivity).Assembly);
 
-        /// <summary>Starts the app, then takes each line of the input as a touch or a dialog's answer.</summary>
+        /// <summary>
+        /// Starts the app, then takes each line of the input as a touch or a dialog's answer, from
+        /// when the first page is shown or a dialog waits, whichever comes first.
+        /// </summary>
         public static async Task RunAsync(TextReader input)
         {
             var screen = new Screen();
             Console.SetIn(screen);
-            await StartAsync();
+            AndroidApp.Start(typeof(MainActivity).Assembly);
+            await screen.SettleAsync(AndroidApp.Loaded);
             string line;
             while (AndroidApp.IsRunning && (line = input.ReadLine()) != null)
             {

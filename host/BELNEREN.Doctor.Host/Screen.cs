@@ -86,6 +86,19 @@ namespace BELNEREN.Doctor.Host
                     Console.WriteLine($"[error] {line}: {(e as TargetInvocationException)?.InnerException?.Message ?? e.Message}");
                 }
             });
+            await SettleAsync(Task.CompletedTask);
+        }
+
+        /// <summary>Waits until the task has ended and the app is idle, or until a dialog asks.</summary>
+        public async Task SettleAsync(Task shown)
+        {
+            var end = DateTime.UtcNow.AddSeconds(30);
+            while (!shown.IsCompleted && !IsWaiting)
+            {
+                if (DateTime.UtcNow > end)
+                    throw new TimeoutException("No activity loaded a Forms application");
+                await Task.Delay(20);
+            }
             while (!IsWaiting)
             {
                 try

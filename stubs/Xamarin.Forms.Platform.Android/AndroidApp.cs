@@ -34,6 +34,9 @@ namespace Xamarin.Forms.Platform.Android
             await WaitIdleAsync().ConfigureAwait(false);
         }
 
+        /// <summary>Ends when an activity has loaded the Forms application and shown its first page.</summary>
+        public static Task Loaded => FormsAppCompatActivity.Loaded;
+
         /// <summary>Blocks until Stop is called.</summary>
         public static void Run() => ActivityThread.Join();
 

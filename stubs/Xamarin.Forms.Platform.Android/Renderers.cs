@@ -1,8 +1,10 @@
 // Stand-in for the renderer types of Xamarin.Forms.Platform.Android: a renderer is an Android view
 // group that gets its Forms element (OnElementChanged) and draws it; ButtonRenderer's Control is an
-// Android Button. Platform creates the renderers that the app's assemblies export.
+// Android Button that follows the element's text. Platform creates the renderers that the app's
+// assemblies export, draws them and prints what they drew.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using Android.Graphics;
 using Xamarin.Forms.Internals;
@@ -62,11 +64,19 @@ namespace Xamarin.Forms.Platform.Android
         public void SetElement(TElement element)
         {
             var old = Element;
+            if (old != null)
+                old.PropertyChanged -= OnElementPropertyChanged;
             Element = element;
+            if (element != null)
+                element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) => ElementChanged?.Invoke(this, e);
+
+        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+        }
     }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
@@ -116,6 +126,17 @@ namespace Xamarin.Forms.Platform.Android
                 SetNativeControl(CreateNativeControl());
             Control.Text = e.NewElement.Text;
         }
+
+        /// <summary>A text set later (a binding) reaches the native button, which is drawn again.</summary>
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == Button.TextProperty.PropertyName && Control != null)
+            {
+                Control.Text = Element.Text;
+                Platform.Draw(this);
+            }
+        }
     }
 
     public static class ColorExtensions
@@ -155,7 +176,7 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>
         /// Makes a renderer for each element of the page (through its logical children, control
         /// template content included) whose type has an exported renderer, hands it the element and
-        /// draws it once on a stand-in canvas, sized as the element (or the screen, before layout).
+        /// draws it.
         /// </summary>
         internal static void RenderPage(Page page, AContext context)
         {
@@ -171,19 +192,35 @@ namespace Xamarin.Forms.Platform.Android
                     ? Activator.CreateInstance(type, context)
                     : Activator.CreateInstance(type));
                 renderer.SetElement(element);
-                var size = Device.Info.ScaledScreenSize;
-                double width = element.Width > 0 ? element.Width : size.Width;
-                double height = element.Height > 0 ? element.Height : size.Height;
-                double scale = Device.Info.ScalingFactor;
-                renderer.View.Layout(0, 0, (int)(width * scale), (int)(height * scale));
-                var canvas = new Canvas();
-                (renderer.View as AViewGroup)?.Draw(canvas);
                 lock (renderers)
-                {
                     renderers[element] = renderer;
-                    canvases[element] = canvas;
-                }
+                Draw(renderer);
             }
+        }
+
+        /// <summary>
+        /// Draws the renderer on a new stand-in canvas, sized as its element (or the screen, before
+        /// layout), and prints what it drew: a button's text and settings, a view's gradients.
+        /// </summary>
+        internal static void Draw(IVisualElementRenderer renderer)
+        {
+            var element = renderer.Element;
+            if (GetRenderer(element) != renderer)
+                return;
+            var size = Device.Info.ScaledScreenSize;
+            double width = element.Width > 0 ? element.Width : size.Width;
+            double height = element.Height > 0 ? element.Height : size.Height;
+            double scale = Device.Info.ScalingFactor;
+            renderer.View.Layout(0, 0, (int)(width * scale), (int)(height * scale));
+            var canvas = new Canvas();
+            (renderer.View as AViewGroup)?.Draw(canvas);
+            lock (renderers)
+                canvases[element] = canvas;
+            string drawn = renderer is ButtonRenderer button
+                ? $"button \"{button.Control.Text}\", all caps {button.Control.IsAllCaps}, alignment {button.Control.TextAlignment}"
+                : string.Join("; ", canvas.DrawnPaints.Select(p => p.Shader).OfType<LinearGradient>().Select(g =>
+                    $"linear gradient ({g.X0},{g.Y0}) to ({g.X1},{g.Y1}), {string.Join(",", g.Colors.Select(c => "#" + (c >> 24 == -1 ? (c & 0xFFFFFF).ToString("x6") : c.ToString("x8"))))}"));
+            Console.WriteLine($"[renderer] {renderer.GetType().Name}: {drawn}");
         }
 
         internal static void Clear()

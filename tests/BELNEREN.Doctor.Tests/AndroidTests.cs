@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
-using Android.Graphics;
 using Android.Widget;
 using BELNEREN.Doctor.Controls;
 using BELNEREN.Doctor.Droid;
@@ -46,37 +45,25 @@ namespace BELNEREN.Doctor.Tests
             await using var app = await AppSession.StartAsync();
             var gradient = await app.Ui(() => Views.All<GradientLayout>(app.Shown).Single());
 
-            var paint = Assert.IsType<LinearGradient>(AndroidApp.GetCanvas(gradient).DrawnPaints.Single().Shader);
             var view = AndroidApp.GetRenderer(gradient).View;
-            Assert.Equal((0f, 0f, (float)view.Width, (float)view.Height), (paint.X0, paint.Y0, paint.X1, paint.Y1));
-            Assert.Equal(new[] { Color.FromHex("#f8f8f8"), Color.FromHex("#dcdcdc"), Color.FromHex("#f8f8f8") }.Select(c => c.ToAndroid().ToArgb()), paint.Colors);
+            Assert.Contains($"[renderer] GradientLayoutRenderer: linear gradient (0,0) to ({view.Width},{view.Height}), #f8f8f8,#dcdcdc,#f8f8f8", app.Printed);
         }
 
         [Fact]
         public async Task RenderersFollowTheElementsSettings()
         {
             await using var app = await AppSession.StartAsync();
-            var page = new ContentPage
-            {
-                Content = new StackLayout
-                {
-                    Children =
-                    {
-                        new ButtonEx { IsTextCap = false, TextAlignment = TextAlignment.End },
-                        new GradientLayout { ColorsList = "#000000,#ffffff", Mode = GradientColorGridMode.ToLeft }
-                    }
-                }
-            };
+            var button = new ButtonEx { IsTextCap = false, TextAlignment = TextAlignment.End };
+            var gradient = new GradientLayout { ColorsList = "#000000,#ffffff", Mode = GradientColorGridMode.ToLeft };
+            var page = new ContentPage { Content = new StackLayout { Children = { button, gradient } } };
             await app.Ui(() => app.App.MainPage.Navigation.PushAsync(page));
             await app.Until(() => app.Shown == page, "the pushed page");
 
-            var (button, gradient) = await app.Ui(() => (Views.All<ButtonEx>(page).Single(), Views.All<GradientLayout>(page).Single()));
-            var control = (Android.Widget.Button)((ButtonExRenderer)AndroidApp.GetRenderer(button)).Control;
-            Assert.False(control.IsAllCaps);
-            Assert.Equal(Android.Views.TextAlignment.TextEnd, control.TextAlignment);
-            var paint = (LinearGradient)AndroidApp.GetCanvas(gradient).DrawnPaints.Single().Shader;
             var view = AndroidApp.GetRenderer(gradient).View;
-            Assert.Equal(((float)view.Width, 0f, 0f, 0f), (paint.X0, paint.Y0, paint.X1, paint.Y1));
+            Assert.Contains($"[renderer] GradientLayoutRenderer: linear gradient ({view.Width},0) to (0,0), #000000,#ffffff", app.Printed);
+            Assert.Contains("[renderer] ButtonExRenderer: button \"\", all caps False, alignment TextEnd", app.Printed);
+            await app.Ui(() => button.Text = "Później");
+            Assert.Contains("[renderer] ButtonExRenderer: button \"Później\", all caps False, alignment TextEnd", app.Printed);
         }
 
         [Fact]

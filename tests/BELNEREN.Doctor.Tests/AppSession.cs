@@ -41,10 +41,10 @@ namespace BELNEREN.Doctor.Tests
 
         public App App => (App)Xamarin.Forms.Application.Current;
 
-        /// <summary>Starts the app; the answers are read by the dialogs shown while it starts.</summary>
-        public static async Task<AppSession> StartAsync(bool keepSettings = false, params string[] answers)
+        /// <summary>Starts the app.</summary>
+        public static async Task<AppSession> StartAsync(bool keepSettings = false)
         {
-            var session = Prepare(keepSettings, answers);
+            var session = Prepare(keepSettings);
             await Host.Program.StartAsync();
             return session;
         }
@@ -57,12 +57,11 @@ namespace BELNEREN.Doctor.Tests
             return session;
         }
 
-        private static AppSession Prepare(bool keepSettings, params string[] answers)
+        private static AppSession Prepare(bool keepSettings)
         {
             var api = ClinicApiServer.Start("http://127.0.0.1:0");
             Environment.SetEnvironmentVariable("BELNEREN_API_URL", api.Urls.First());
             var session = new AppSession(api);
-            session.Answer(answers);
             Console.SetIn(session.answers);
             Console.SetOut(session.output);
             if (!keepSettings && Directory.Exists(AndroidApp.FilesDir))

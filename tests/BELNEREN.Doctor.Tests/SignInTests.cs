@@ -148,10 +148,11 @@ namespace BELNEREN.Doctor.Tests
             Environment.SetEnvironmentVariable("BELNEREN_STORE_VERSION", "99.0");
             try
             {
-                await using var app = await AppSession.StartAsync(answers: "Ok");
+                await using var app = await AppSession.RunHostAsync("Ok", "?LoginUser");
 
                 await app.UntilPrinted("[store] opening the app's store page");
-                Assert.Contains("Dostępna jest nowsza wersja aplikacji", app.Printed);
+                Assert.Contains("[alert]  : Dostępna jest nowsza wersja aplikacji. Czy chcesz ją teraz pobrać? (Ok/ )", app.Printed);
+                Assert.Contains("[value] LoginUser = ", app.Printed);
             }
             finally
             {
