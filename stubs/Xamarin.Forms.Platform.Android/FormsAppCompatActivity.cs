@@ -129,10 +129,6 @@ namespace Xamarin.Forms.Platform.Android
                 now.Add(popup);
             }
 
-            // A page on screen has a platform: only then does Forms send its alerts.
-            foreach (var page in now)
-                page.IsPlatformEnabled = true;
-
             var before = shown;
             shown = now;
             foreach (var page in before.AsEnumerable().Reverse().Where(p => !now.Contains(p)))
@@ -143,6 +139,9 @@ namespace Xamarin.Forms.Platform.Android
                 Console.WriteLine($"[page] {top.GetType().FullName} \"{top.Title}\"");
                 Platform.RenderPage(top, this);
             }
+            // A page on screen has a platform: only then does Forms send its alerts.
+            foreach (var page in now)
+                page.IsPlatformEnabled = true;
             // A container's SendAppearing reaches its current page too: not while a popup hides it.
             foreach (var page in now.Where(p => !before.Contains(p)))
                 if (popup == null || page == top || !(page is IPageContainer<Page>))
