@@ -7,7 +7,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Graphics;
 using Rg.Plugins.Popup.Services;
 
 namespace Xamarin.Forms.Platform.Android
@@ -74,9 +73,5 @@ namespace Xamarin.Forms.Platform.Android
         public static Task WaitIdleAsync(TimeSpan? timeout = null) => ActivityThread.WaitIdle(timeout ?? DefaultTimeout);
 
         public static IVisualElementRenderer GetRenderer(VisualElement element) => Platform.GetRenderer(element);
-
-        public static Canvas GetCanvas(VisualElement element) => Platform.GetCanvas(element);
-
-        public static IReadOnlyList<IVisualElementRenderer> Renderers => Platform.Renderers;
     }
 }

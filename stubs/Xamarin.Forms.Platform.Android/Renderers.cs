@@ -149,28 +149,11 @@ namespace Xamarin.Forms.Platform.Android
     public class Platform
     {
         static readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer>();
-        static readonly Dictionary<VisualElement, Canvas> canvases = new Dictionary<VisualElement, Canvas>();
 
         public static IVisualElementRenderer GetRenderer(VisualElement element)
         {
             lock (renderers)
                 return element != null && renderers.TryGetValue(element, out var renderer) ? renderer : null;
-        }
-
-        /// <summary>The stand-in canvas the element's renderer was drawn on.</summary>
-        public static Canvas GetCanvas(VisualElement element)
-        {
-            lock (renderers)
-                return element != null && canvases.TryGetValue(element, out var canvas) ? canvas : null;
-        }
-
-        public static IReadOnlyList<IVisualElementRenderer> Renderers
-        {
-            get
-            {
-                lock (renderers)
-                    return renderers.Values.ToList();
-            }
         }
 
         /// <summary>
@@ -214,22 +197,20 @@ namespace Xamarin.Forms.Platform.Android
             renderer.View.Layout(0, 0, (int)(width * scale), (int)(height * scale));
             var canvas = new Canvas();
             (renderer.View as AViewGroup)?.Draw(canvas);
-            lock (renderers)
-                canvases[element] = canvas;
             string drawn = renderer is ButtonRenderer button
                 ? $"button \"{button.Control.Text}\", all caps {button.Control.IsAllCaps}, alignment {button.Control.TextAlignment}"
                 : string.Join("; ", canvas.DrawnPaints.Select(p => p.Shader).OfType<LinearGradient>().Select(g =>
-                    $"linear gradient ({g.X0},{g.Y0}) to ({g.X1},{g.Y1}), {string.Join(",", g.Colors.Select(c => "#" + (c >> 24 == -1 ? (c & 0xFFFFFF).ToString("x6") : c.ToString("x8"))))}"));
+                    $"linear gradient ({g.X0},{g.Y0}) to ({g.X1},{g.Y1}), {string.Join(",", g.Colors.Select(Hex))}"));
             Console.WriteLine($"[renderer] {renderer.GetType().Name}: {drawn}");
         }
+
+        /// <summary>A packed ARGB colour as #rrggbb when opaque, else #aarrggbb.</summary>
+        static string Hex(int argb) => "#" + (argb >> 24 == -1 ? (argb & 0xFFFFFF).ToString("x6") : argb.ToString("x8"));
 
         internal static void Clear()
         {
             lock (renderers)
-            {
                 renderers.Clear();
-                canvases.Clear();
-            }
         }
 
         static IEnumerable<Element> Descendants(Element element)
