@@ -9,7 +9,7 @@ namespace BELNEREN.Doctor.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            int countDays = System.Convert.ToInt32((((DateTime) value) - SystemTime.Now).TotalDays);
+            int countDays = System.Convert.ToInt32((((DateTime) value).Date - SystemTime.Today).TotalDays);
             string suffix = string.Empty; 
             
             if (countDays == 1 || countDays == -1)
