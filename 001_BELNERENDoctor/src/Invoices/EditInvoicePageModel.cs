@@ -133,14 +133,24 @@ namespace BELNEREN.Doctor.Invoices
 
         private async void ExecuteRejectCommand()
         {
-            // Neither the reject nor the save call is awaited, so the popup closes before either
-            // finishes and their results are not checked.
-            _invoiceRepository.RejectInvoice(RejectDto);
+            // Both the reject and the save call are awaited and checked before the popup closes.
+            var rejectResponse = await _invoiceRepository.RejectInvoice(RejectDto);
+            if (!rejectResponse.IsCorrect)
+            {
+                Invoice.Error = "Nie udało się odrzucić faktury.";
+                return;
+            }
             Invoice.Rejected = true;
             // Dates are stored as "yyyy-MM-dd" strings from local time, e.g. "2024-03-05".
             Invoice.RejectionDate = DateTime.Now.ToString("yyyy-MM-dd");
             Invoice.CallingForReject = false;
-            _invoiceRepository.SaveInvoice(Invoice);
+            ResponseMessage<InvoiceDto> saveResponse = await _invoiceRepository.SaveInvoice(Invoice);
+            if (!saveResponse.IsCorrect)
+            {
+                Invoice.Error = "Nie udało się zapisać faktury.";
+                return;
+            }
+            Invoice.Error = "";
             await _navigationHelperService.PopPopupAsync(true);
         }
 
@@ -169,11 +179,15 @@ namespace BELNEREN.Doctor.Invoices
         private async void ExecuteSaveCommand()
         {
             ResponseMessage<InvoiceDto> response = await _invoiceRepository.SaveInvoice(Invoice);
-            // Only 400 is read as a duplicate invoice number; every other status clears the error
-            // and closes the popup.
+            // 400 is read as a duplicate invoice number; any other non-2xx status keeps the popup
+            // open with an error, and a success clears the error and closes the popup.
             if (response.StatusNumber == 400)
             {
                 Invoice.Error = "Faktura o tym numerze już istnieje w systemie";
+            }
+            else if (!response.IsCorrect)
+            {
+                Invoice.Error = "Nie udało się zapisać faktury.";
             }
             else
             {
@@ -188,6 +202,11 @@ namespace BELNEREN.Doctor.Invoices
             // implementation is injected.
             InvoiceRepository repository = (InvoiceRepository) _invoiceRepository;
             ResponseMessage<InvoiceDto> response = await _invoiceRepository.GetSimpleInvoice(Invoice.Id);
+            if (response.Data == null)
+            {
+                Alert("Nie udało się pobrać faktury, spróbuj ponownie", "Błąd", "OK");
+                return;
+            }
             // A null token means the PDF is not generated yet, so the user is asked to retry
             // later.
             if (response.Data.Token != null)

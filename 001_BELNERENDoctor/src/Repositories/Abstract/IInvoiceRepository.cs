@@ -8,11 +8,7 @@ namespace BELNEREN.Doctor.Repositories.Abstract
     {
         Task<ResponseMessage<InvoiceDto>> SaveInvoice(InvoiceDto invoice);
         Task<ResponseMessage<InvoiceDto>> AcceptInvoice(InvoiceDto invoice);
-
-        /// <summary>
-        /// Unlike the other calls it returns nothing, so callers cannot await it or see its result.
-        /// </summary>
-        void RejectInvoice(RejectDto rejectDto);
+        Task<ResponseMessage<InvoiceDto>> RejectInvoice(RejectDto rejectDto);
 
         /// <summary>
         /// Same paging defaults as the other list calls: page 0, size 1000.

@@ -37,15 +37,11 @@ namespace BELNEREN.Doctor.Repositories.Concrete
             return await networkClient.PutToApi<InvoiceDto>(url, invoice, true);
         }
 
-        /// <summary>
-        /// async void: the caller cannot await the call or see its result, and any exception not
-        /// caught in the client is raised on the synchronization context.
-        /// </summary>
-        public async void RejectInvoice(RejectDto rejectDto)
+        public async Task<ResponseMessage<InvoiceDto>> RejectInvoice(RejectDto rejectDto)
         {
             var url = $"{MobileUrl}/profile/{settingsService.Pesel}/invoices/rejected";
 
-            await networkClient.PutToApi<InvoiceDto>(url, rejectDto, true);
+            return await networkClient.PutToApi<InvoiceDto>(url, rejectDto, true);
         }
 
         public async Task<ResponseMessage<InvoiceDto>> AcceptInvoice(InvoiceDto invoice)
