@@ -9,7 +9,7 @@ namespace BELNEREN.Doctor.Models.API
     /// </summary>
     public class PeselEmailPair : ValidatableBase
     {
-        private const string MAILREGEXPATTERN = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$";
+        private const string MAILREGEXPATTERN = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$";
         private string pesel;
         [Required(ErrorMessageResourceName = "FieldRequired", ErrorMessageResourceType = typeof(ZalriBex.Resources.AppResources))]
         [PeselValidation(ErrorMessageResourceName = "IncorrectPesel", ErrorMessageResourceType = typeof(ZalriBex.Resources.AppResources))]
