@@ -76,8 +76,8 @@ namespace BELNEREN.Doctor.Networking.Concrete
         public async Task<ResponseMessage<T>> GetDataFromApi<T>(string url, string token = null)
         {
             var toReturn = new ResponseMessage<T>();
-            // Unlike the other methods, this one catches only JSON and WebException. Other
-            // exceptions reach the caller.
+            // Like the other methods, this one turns JSON, WebException and other errors into
+            // a failed result.
             var httpClient = new HttpClient(new NativeMessageHandler());
 
             try
@@ -129,6 +129,14 @@ namespace BELNEREN.Doctor.Networking.Concrete
                 {
                     IsCorrect = false,
                     Message = "Błąd przy połączeniu z serwerem"
+                };
+            }
+            catch (Exception)
+            {
+                toReturn = new ResponseMessage<T>
+                {
+                    IsCorrect = false,
+                    Message = "Błąd w trakcie łączenia z serwerem"
                 };
             }
 
