@@ -87,7 +87,8 @@ namespace BELNEREN.Doctor.Payments
 
         private async Task<List<SalaryDTO>> GetItemsAsync(int pageIndex, int pageSize)
         {
-            return (await _paymentsService.GetSalaries(pageIndex, pageSize)).Data.content;
+            var response = await _paymentsService.GetSalaries(pageIndex, pageSize);
+            return response.Data?.content ?? new List<SalaryDTO>();
         }
 
         private async void LoadData()
