@@ -15,6 +15,7 @@ namespace BELNEREN.Doctor.VacationDays
     public class VacationDoctorSearchPageModel : BaseSearchPageModel
     {
         private const int PageSize = 20;
+        private int _loadVersion;
         private readonly IDoctorService _doctorService;
         public VacationDoctorSearchPageModel(ISettingsService settingService, Acr.UserDialogs.IUserDialogs userDialogs, INavigationHelperService navigationHelper, IPageResolver pageResolver, IDoctorService doctorService) : base(settingService, userDialogs, navigationHelper, pageResolver)
         {
@@ -88,6 +89,7 @@ namespace BELNEREN.Doctor.VacationDays
 
         private async void LoadData(string key)
         {
+            var version = ++_loadVersion;
             // Fetches every match in one request only to count them; that count bounds
             // OnCanLoadMore.
             var doctorsCount = await _doctorService.SearchDoctors(key, 0, int.MaxValue);
@@ -117,6 +119,8 @@ namespace BELNEREN.Doctor.VacationDays
 
             // Each search replaces the whole collection, so later pages load with the key captured
             // here.
+            if (version != _loadVersion)
+                return;
             Items = items;
         }
     }
