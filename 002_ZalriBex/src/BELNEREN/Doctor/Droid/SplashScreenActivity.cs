@@ -29,6 +29,7 @@ namespace BELNEREN.Doctor.Droid
                 startupWork.ContinueWith(t =>
                 {
                     StartActivity(new Android.Content.Intent(Application.Context, typeof(MainActivity)));
+                    Finish();
                 }, TaskScheduler.FromCurrentSynchronizationContext());
 
                 startupWork.Start();
