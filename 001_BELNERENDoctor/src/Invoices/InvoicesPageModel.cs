@@ -129,7 +129,7 @@ namespace BELNEREN.Doctor.Invoices
         private async Task<List<InvoiceDto>> GetItemsAsync(int pageIndex, int pageSize)
         {
             var response = await InvoiceRepository.GetSimpleInvoices(pageIndex, pageSize);
-            return response.Data.content;
+            return response.Data?.content ?? new List<InvoiceDto>();
         }
 
 

@@ -84,7 +84,7 @@ namespace BELNEREN.Doctor.VacationDays
         async Task<List<DoctorDto>> GetItemsAsync(string key, int pageIndex, int pageSize)
         {
             var doctors = await _doctorService.SearchDoctors(key, pageIndex, pageSize);
-            return doctors.Data.content;
+            return doctors.Data?.content ?? new List<DoctorDto>();
         }
 
         private async void LoadData(string key)
@@ -93,7 +93,7 @@ namespace BELNEREN.Doctor.VacationDays
             // Fetches every match in one request only to count them; that count bounds
             // OnCanLoadMore.
             var doctorsCount = await _doctorService.SearchDoctors(key, 0, int.MaxValue);
-            var countDoctors = doctorsCount.Data.content.Count;
+            var countDoctors = doctorsCount.Data?.content.Count ?? 0;
             var items = new InfiniteScrollCollection<DoctorDto>(await GetItemsAsync(key, 0, PageSize))
             {
                 OnLoadMore = async () =>
