@@ -70,6 +70,14 @@ namespace BELNEREN.Doctor.Tests
             await app.Until(() => edit.Invoice.Error != null && edit.Invoice.Error.StartsWith("Nie można zaakceptować"), "the refusal");
             Assert.False(edit.Invoice.Accepted);
             Assert.Null(edit.Invoice.AcceptationDate);
+            lock (app.Data.Gate)
+                app.Data.Accounts.Single(a => a.Pesel == AppSession.Pesel).Invoices.Remove(Stored(app, 1007));
+            await app.Execute(() => edit.SaveCommand);
+            await app.Until(() => edit.Invoice.Error == "Nie udało się zapisać faktury.", "the failed save");
+            await app.Execute(() => edit.PrepareRejectCommand);
+            await app.Ui(() => { edit.RejectDto.Reason = "Duplikat"; edit.RejectCommand.Execute(null); });
+            await app.Until(() => edit.Invoice.Error == "Nie udało się odrzucić faktury.", "the failed rejection");
+            Assert.Same(edit, app.Model<EditInvoicePageModel>());
             await app.Execute(() => edit.BackCommand);
             await app.UntilShown<InvoicesPageModel>();
 
@@ -114,6 +122,21 @@ namespace BELNEREN.Doctor.Tests
             var salary = payments.Items[3];
             await app.Ui(() => payments.SalarySelected = salary);
             await app.UntilPrinted($"[confirm] : {salary.Description} (Ok/ )");
+        }
+
+        [Fact]
+        public async Task APageThatFailsToLoadAddsNothingAndEndsTheLoading()
+        {
+            await using var app = await AppSession.StartAsync();
+            await app.OpenMenuAsync<PaymentsPageModel>("Wypłaty");
+            var payments = app.Model<PaymentsPageModel>();
+            await app.Until(() => payments.Items?.Count == 6, "the first six salaries");
+
+            await app.Api.StopAsync();
+            await await app.Ui(() => payments.Items.LoadMoreAsync());
+
+            Assert.Equal(6, payments.Items.Count);
+            Assert.False(payments.IsBusy);
         }
 
         private static async Task<EditInvoicePageModel> Open(AppSession app, int id)

@@ -26,6 +26,7 @@ namespace BELNEREN.Doctor.Tests
 
         [Theory]
         [InlineData("jan.kowalski@belneren.pl", null)]
+        [InlineData("jan.kowalski@belneren.info", null)]
         [InlineData("jan.kowalski@", "Niepoprawny adres e-mail.")]
         [InlineData(null, "To pole jest wymagane.")]
         public void EmailFieldShowsItsError(string email, string error)
