@@ -73,7 +73,7 @@ namespace BELNEREN.Doctor.Droid.CustomRenderers
 
 
             var paint = new Android.Graphics.Paint() { Dither = true };
-            paint.SetShader((Shader)gradient);
+            paint.SetShader(gradient);
             // DrawPaint covers the whole canvas, so it must come before base.DispatchDraw or it
             // would hide the children.
             canvas.DrawPaint(paint);
