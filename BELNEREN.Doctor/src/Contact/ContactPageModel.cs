@@ -6,6 +6,7 @@ using Acr.UserDialogs;
 
 using Xamarin.Forms;
 using Xamarin.Common.Concurrency;
+using BELNEREN.Doctor.Helpers;
 using BELNEREN.Doctor.Models;
 using BELNEREN.Doctor.Services.Abstract.Data;
 using BELNEREN.Doctor.Models.API;
@@ -126,11 +127,11 @@ namespace BELNEREN.Doctor.Contact
             // IsCorrect. Both messages stay on screen for 2000 ms.
             if (resp != null && resp.IsCorrect)
             {
-                ShowSuccess(Resources.AppResources.SendMessageCorrect, 2000);
+                ShowSuccess(Resources.AppResources.SendMessageCorrect, StaticConfiguration.MessageTime);
             }
             else
             {
-                ShowError(Resources.AppResources.SendMessageInCorrect, 2000);
+                ShowError(Resources.AppResources.SendMessageInCorrect, StaticConfiguration.MessageTime);
             }
         }
 

@@ -1,3 +1,4 @@
+using BELNEREN.Doctor.Helpers;
 using BELNEREN.Doctor.Models;
 using BELNEREN.Doctor.Models.API;
 using BELNEREN.Doctor.Services.Abstract;
@@ -80,12 +81,12 @@ namespace BELNEREN.Doctor.Login
                 }
                 else
                 {
-                    ShowError(registerResponseMessage.MessageConverter(), 2000);
+                    ShowError(registerResponseMessage.MessageConverter(), StaticConfiguration.MessageTime);
                 }
             }
             else
             {
-                ShowError(AppResources.IncorrectPeselOrMail, 2000);
+                ShowError(AppResources.IncorrectPeselOrMail, StaticConfiguration.MessageTime);
             }
         }
     }

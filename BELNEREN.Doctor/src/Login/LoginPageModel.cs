@@ -135,21 +135,21 @@ namespace BELNEREN.Doctor.Login
                     }
                     else
                     {
-                        this.ShowError(AppResources.FingerFirstTimeLoginInfo, 2000);
+                        this.ShowError(AppResources.FingerFirstTimeLoginInfo, StaticConfiguration.MessageTime);
                     }
                     break;
                 case FingerprintAvailability.NoSensor:
-                    ShowError(AppResources.NoReader, 2000);
+                    ShowError(AppResources.NoReader, StaticConfiguration.MessageTime);
                     break;
                 case FingerprintAvailability.NoFingerprint:
-                    ShowError(AppResources.NoFingerprint, 2000);
+                    ShowError(AppResources.NoFingerprint, StaticConfiguration.MessageTime);
                     break;
                 case FingerprintAvailability.NoPermission:
-                    ShowError(AppResources.NoPermission, 2000);
+                    ShowError(AppResources.NoPermission, StaticConfiguration.MessageTime);
                     break;
                 case FingerprintAvailability.Unknown:
                 default:
-                    ShowError(AppResources.ReaderProblem, 2000);
+                    ShowError(AppResources.ReaderProblem, StaticConfiguration.MessageTime);
                     break;
             }
         }
@@ -171,7 +171,7 @@ namespace BELNEREN.Doctor.Login
                 }
                 else
                 {
-                    ShowError(AppResources.IncorrectPeselOrPassword, 2000);
+                    ShowError(AppResources.IncorrectPeselOrPassword, StaticConfiguration.MessageTime);
                 }
             }
             catch
@@ -215,7 +215,7 @@ namespace BELNEREN.Doctor.Login
             {
                 // On failure the saved settings are left untouched, so an earlier user's
                 // fingerprint sign-in data still holds.
-                ShowError(response.Message, 2000);
+                ShowError(response.Message, StaticConfiguration.MessageTime);
             }
         }
 

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using BELNEREN.Doctor.Converters;
 using BELNEREN.Doctor.DomainModels;
+using BELNEREN.Doctor.Helpers;
 using BELNEREN.Doctor.Models;
 using BELNEREN.Doctor.Models.API;
 using BELNEREN.Doctor.Services.Abstract;
@@ -189,7 +190,7 @@ namespace BELNEREN.Doctor.VacationDays
             else
             {
                 // The page stays open on failure so the doctor can retry.
-                ShowError(AppResources.AddNewVacationError + result.Message, 2000);
+                ShowError(AppResources.AddNewVacationError + result.Message, StaticConfiguration.MessageTime);
             }
         }
 
