@@ -91,9 +91,9 @@ namespace BELNEREN.Doctor.Contact
                 var data = await branchService.GetAllBranches();
                 var branches = data.Data;
 
-                // Starts on the first branch in the list, or null when the list is empty or missing. The
-                // category is cleared because a category belongs to one branch's contact list and
-                // an old choice would point at the wrong branch.
+                // Starts on the first branch in the list, or null when the list is empty or
+                // missing. The category is cleared because a category belongs to one branch's
+                // contact list and an old choice would point at the wrong branch.
                 SelectedBranch = branches?.FirstOrDefault();
                 SelectedCategory = null;
             }
